@@ -25,7 +25,7 @@ public sealed class OsSystemPerfAnalysis : pb::IMessage<OsSystemPerfAnalysis>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageDescriptor Descriptor {
+    public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
         // Index 2 in the file descriptor's message list. This must stay in step with the
         // declaration order in the proto file.
         get { return global::Torritix.TechHub.AnalyticsDatatypes.OsSystemPerfAnalysisReflection.Descriptor.MessageTypes[2]; }
@@ -34,7 +34,7 @@ public sealed class OsSystemPerfAnalysis : pb::IMessage<OsSystemPerfAnalysis>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pb::MessageDescriptor pb::IMessage.Descriptor {
+    global::Google.Protobuf.Reflection.MessageDescriptor pb::IMessage.Descriptor {
         get { return Descriptor; }
     }
 

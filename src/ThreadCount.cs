@@ -21,7 +21,7 @@ public sealed class ThreadCount : pb::IMessage<ThreadCount>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageDescriptor Descriptor {
+    public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
         // Index 1 matches the position of this message in the descriptor of its proto file.
         // Reordering messages there changes which descriptor this returns.
         get { return global::Torritix.TechHub.AnalyticsDatatypes.OsSystemPerfAnalysisReflection.Descriptor.MessageTypes[1]; }
@@ -30,7 +30,7 @@ public sealed class ThreadCount : pb::IMessage<ThreadCount>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pb::MessageDescriptor pb::IMessage.Descriptor {
+    global::Google.Protobuf.Reflection.MessageDescriptor pb::IMessage.Descriptor {
         get { return Descriptor; }
     }
 
