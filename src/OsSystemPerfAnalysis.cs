@@ -245,7 +245,7 @@ public sealed class OsSystemPerfAnalysis : pb::IMessage<OsSystemPerfAnalysis>
   static Torritix.TechHub.Metadata.AnalysisDatatypeMetadata _metadata = new Torritix.TechHub.Metadata.AnalysisDatatypeMetadata(
       new Torritix.TechHub.Sdk.Common.Identifiers.DatatypeId("{4a1fe2cf-360c-41a7-b0d9-9d702e4ef9ca}"),
       "OsSystemPerfAnalysis",
-      new System.Version("1.0.0.0"),
+      Torritix.TechHub.Sdk.Common.CommonValues.Version1,
       Torritix.TechHub.Sdk.Metadata.CommodityType.OsSystemPerf,
       Torritix.TechHub.Sdk.Metadata.DatatypeState.ACTIVE,
       "OsSystemPerfAnalysis.proto",
